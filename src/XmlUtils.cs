@@ -92,9 +92,7 @@ namespace Evritro.Utils
 					xs = new XmlSerializer(type);
 				}
 
-				// Encoding.UTF8 writes a byte order mark and GetString keeps it, so the returned
-				// text starts with U+FEFF.
-				XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
+				XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false));
 				xs.Serialize(xmlTextWriter, pObject);
 				memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
 				serializedString = UTF8ByteArrayToString(memoryStream.ToArray());
@@ -114,7 +112,7 @@ namespace Evritro.Utils
 				MemoryStream memoryStream = new MemoryStream();
 				XmlSerializer xs = new XmlSerializer(type);
 
-				XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
+				XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false));
 				xs.Serialize(xmlTextWriter, pObject);
 				memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
 				serializedString = UTF8ByteArrayToString(memoryStream.ToArray());

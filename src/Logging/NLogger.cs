@@ -23,12 +23,11 @@ namespace Evritro.Utils.Logging
         }
         
         /// <summary>
-        /// NLog uses this type to know which stack frames belong to the logger. Naming NLogger here
-        /// lets call-site information skip the wrapper methods in this class and report the caller
-        /// instead. If the class is renamed or subclassed, this must still name the type whose
-        /// frames should be skipped.
+        /// Names the type whose stack frames belong to the logger. NLog does not read it: NLog
+        /// itself skips the frames of any Logger subclass, so call-site information skips the
+        /// wrapper methods in this class and reports the caller instead.
         /// </summary>
-        protected override System.Type LoggerType
+        protected System.Type LoggerType
         {
             get
             {
@@ -50,31 +49,31 @@ namespace Evritro.Utils.Logging
 
             // CompareTo returning zero means the two names are equal. The branches are mutually
             // exclusive because the seven names differ, so their order does not change the result.
-            if (level.LowercaseName.CompareTo(NLog.LogLevel.Trace.LowercaseName) == 0)
+            if (level.LowercaseName.CompareTo(NLog.LogLevel.Trace.Name.ToLowerInvariant()) == 0)
             {
                 rl = NLog.LogLevel.Trace;
             }
-            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Debug.LowercaseName) == 0)
+            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Debug.Name.ToLowerInvariant()) == 0)
             {
                 rl = NLog.LogLevel.Debug;
             }
-            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Info.LowercaseName) == 0)
+            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Info.Name.ToLowerInvariant()) == 0)
             {
                 rl = NLog.LogLevel.Info;
             }
-            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Warn.LowercaseName) == 0)
+            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Warn.Name.ToLowerInvariant()) == 0)
             {
                 rl = NLog.LogLevel.Warn;
             }
-            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Error.LowercaseName) == 0)
+            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Error.Name.ToLowerInvariant()) == 0)
             {
                 rl = NLog.LogLevel.Error;
             }
-            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Fatal.LowercaseName) == 0)
+            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Fatal.Name.ToLowerInvariant()) == 0)
             {
                 rl = NLog.LogLevel.Fatal;
             }
-            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Off.LowercaseName) == 0)
+            else if (level.LowercaseName.CompareTo(NLog.LogLevel.Off.Name.ToLowerInvariant()) == 0)
             {
                 // Off is accepted as a target level. Logging at it writes nothing, and IsEnabled
                 // at it reports false, under normal NLog rules.
