@@ -60,7 +60,7 @@ static int write_info4(char names[][MAX_NAME], int n, uint8_t *buf, uint32_t cbB
 	for (int i = 0; i < n; i++)
 		size += strlen(names[i]) + 1;
 	*needed = (uint32_t)size;
-	if (cbBuf < size || (size > 0 && !buf))
+	if (cbBuf < size)
 	{
 		errno = ERROR_INSUFFICIENT_BUFFER;
 		return 0;
