@@ -71,10 +71,12 @@ namespace Evritro.Utils
 		public static XmlSerializer Create (Type type, XmlRootAttribute root) {
 			// For example, type A.Foo with root "Items" gives the key "A.Foo:Items".
 			var key = string.Format(CultureInfo.CurrentCulture, "{0}:{1}", type.ToString(), root.ElementName);
-			if (! cache.ContainsKey(key)) {
-				cache.Add(key, new XmlSerializer(type, root));
+			lock (cache) {
+				if (! cache.ContainsKey(key)) {
+					cache.Add(key, new XmlSerializer(type, root));
+				}
+				return cache[key];
 			}
-			return cache[key];
 		}
 
 		/// <summary>

@@ -59,13 +59,14 @@ namespace Evritro.Utils.Tests
         }
 
         [Fact]
-        public void LogExceptionHandsTheExceptionOnAsTheFirstArgument()
+        public void LogExceptionRecordsTheExceptionAndKeepsItAsTheFirstArgument()
         {
-            logger.LogException(LogLevel.Error, "failed: {0}", new InvalidOperationException("boom"));
+            logger.LogException(LogLevel.Error, "failed", new InvalidOperationException("boom"));
+            logger.LogException(LogLevel.Error, "failed: {0}", new InvalidOperationException("bang"));
 
-            string line = Assert.Single(target.Logs);
-            Assert.StartsWith("Error|LogExceptionHandsTheExceptionOnAsTheFirstArgument|failed: System.InvalidOperationException: boom", line);
-            Assert.EndsWith("|", line);
+            Assert.Equal("Error|LogExceptionRecordsTheExceptionAndKeepsItAsTheFirstArgument|failed|boom", target.Logs[0]);
+            Assert.StartsWith("Error|LogExceptionRecordsTheExceptionAndKeepsItAsTheFirstArgument|failed: System.InvalidOperationException: bang", target.Logs[1]);
+            Assert.EndsWith("|bang", target.Logs[1]);
         }
     }
 }

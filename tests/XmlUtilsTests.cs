@@ -16,6 +16,8 @@ namespace Evritro.Utils.Tests
             XmlDocument document = new XmlDocument();
             document.LoadXml(xml);
 
+            Assert.StartsWith("<?xml", xml);
+            Assert.StartsWith("<?xml", XmlUtils.SerializeObject(names, typeof(List<string>)));
             Assert.Equal("Names", document.DocumentElement.Name);
             Assert.Equal(names, XmlUtils.DeserializeXMLToCollection(xml, typeof(List<string>), "Names"));
             Assert.Equal(names, XmlUtils.DeserializeXML(XmlUtils.SerializeObject(names, typeof(List<string>)), typeof(List<string>)));

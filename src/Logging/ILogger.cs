@@ -56,7 +56,7 @@ namespace Evritro.Utils.Logging
         void Log(LogLevel level, string message, ulong ul);
 
         /// <summary>
-        /// Writes a message at the given level with the exception as its format argument {0}.
+        /// Writes a message and the exception at the given level; the exception is also the format argument {0}.
         /// </summary>
         void LogException(LogLevel level, string message, Exception exception);
 

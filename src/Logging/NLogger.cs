@@ -311,10 +311,9 @@ namespace Evritro.Utils.Logging
         /// <param name="exception">The exception.</param>
         public void LogException(LogLevel level, string message, Exception exception)
         {
-            // The cast to object selects NLog's single-argument overload. The exception is
-            // therefore supplied as the format argument {0} of the message, not through NLog's
-            // exception-specific methods. A message with no placeholder does not show it.
-            base.Log(ConvertLogLevel(level), message, (object)exception);
+            // The exception travels in NLog's exception slot, and stays the format argument {0}
+            // of the message for callers that place it there.
+            base.Log(ConvertLogLevel(level), exception, message, exception);
         }
 
 
@@ -545,8 +544,7 @@ namespace Evritro.Utils.Logging
         }
 
         /// <summary>
-        /// Uses NLog's dedicated exception method. Unlike LogException, the exception travels in
-        /// NLog's exception slot rather than as a format argument.
+        /// Uses NLog's dedicated exception method: the exception travels in NLog's exception slot.
         /// </summary>
         void ILogger.DebugException(string a, Exception b)
         {
