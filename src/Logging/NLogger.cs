@@ -365,1090 +365,1090 @@ namespace Evritro.Utils.Logging
         /// severity is fixed by the method name, so no LogLevel conversion is involved and none of
         /// these members can throw ArgumentOutOfRangeException.
         /// </summary>
-        void ILogger.Debug(IFormatProvider a, object b)
+        void ILogger.Debug(IFormatProvider fp, object o)
         {
-            base.Debug(a, b);
+            base.Debug(fp, o);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, bool c)
+        void ILogger.Debug(IFormatProvider fp, string message, bool b)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, b);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, byte c)
+        void ILogger.Debug(IFormatProvider fp, string message, byte b)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, b);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, char c)
+        void ILogger.Debug(IFormatProvider fp, string message, char c)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, c);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, decimal c)
+        void ILogger.Debug(IFormatProvider fp, string message, decimal d)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, d);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, double c)
+        void ILogger.Debug(IFormatProvider fp, string message, double d)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, d);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, int c)
+        void ILogger.Debug(IFormatProvider fp, string message, int i)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, i);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, long c)
+        void ILogger.Debug(IFormatProvider fp, string message, long l)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, l);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, object c)
+        void ILogger.Debug(IFormatProvider fp, string message, object o)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, o);
         }
 
         /// <summary>
         /// The parameter is a plain object[] here, matching ILogger. It is passed to NLog's params
         /// overload as the argument list itself.
         /// </summary>
-        void ILogger.Debug(IFormatProvider a, string b, object[] c)
+        void ILogger.Debug(IFormatProvider fp, string message, object[] parms)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, parms);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, sbyte c)
+        void ILogger.Debug(IFormatProvider fp, string message, sbyte sb)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, sb);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, float c)
+        void ILogger.Debug(IFormatProvider fp, string message, float f)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, f);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, string c)
+        void ILogger.Debug(IFormatProvider fp, string message, string s)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, s);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, uint c)
+        void ILogger.Debug(IFormatProvider fp, string message, uint ui)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, ui);
         }
 
-        void ILogger.Debug(IFormatProvider a, string b, ulong c)
+        void ILogger.Debug(IFormatProvider fp, string message, ulong ul)
         {
-            base.Debug(a, b, c);
+            base.Debug(fp, message, ul);
         }
 
         /// <summary>
         /// A lone object is rendered as the message.
         /// </summary>
-        void ILogger.Debug(object a)
+        void ILogger.Debug(object o)
         {
-            base.Debug(a);
+            base.Debug(o);
         }
 
-        void ILogger.Debug(string a)
+        void ILogger.Debug(string message)
         {
-            base.Debug(a);
+            base.Debug(message);
         }
 
-        void ILogger.Debug(string a, bool b)
+        void ILogger.Debug(string message, bool b)
         {
-            base.Debug(a, b);
+            base.Debug(message, b);
         }
 
-        void ILogger.Debug(string a, byte b)
+        void ILogger.Debug(string message, byte b)
         {
-            base.Debug(a, b);
+            base.Debug(message, b);
         }
 
-        void ILogger.Debug(string a, char b)
+        void ILogger.Debug(string message, char c)
         {
-            base.Debug(a, b);
+            base.Debug(message, c);
         }
 
-        void ILogger.Debug(string a, decimal b)
+        void ILogger.Debug(string message, decimal d)
         {
-            base.Debug(a, b);
+            base.Debug(message, d);
         }
 
-        void ILogger.Debug(string a, double b)
+        void ILogger.Debug(string message, double d)
         {
-            base.Debug(a, b);
+            base.Debug(message, d);
         }
 
-        void ILogger.Debug(string a, int b)
+        void ILogger.Debug(string message, int i)
         {
-            base.Debug(a, b);
+            base.Debug(message, i);
         }
 
-        void ILogger.Debug(string a, long b)
+        void ILogger.Debug(string message, long l)
         {
-            base.Debug(a, b);
+            base.Debug(message, l);
         }
 
-        void ILogger.Debug(string a, object b)
+        void ILogger.Debug(string message, object o)
         {
-            base.Debug(a, b);
+            base.Debug(message, o);
         }
 
         /// <summary>
         /// Fixed-arity forms map to the NLog overloads of the same arity.
         /// </summary>
-        void ILogger.Debug(string a, object b, object c)
+        void ILogger.Debug(string message, object o1, object o2)
         {
-            base.Debug(a, b, c);
+            base.Debug(message, o1, o2);
         }
 
-        void ILogger.Debug(string a, object b, object c, object d)
+        void ILogger.Debug(string message, object o1, object o2, object o3)
         {
-            base.Debug(a, b, c, d);
+            base.Debug(message, o1, o2, o3);
         }
 
         /// <summary>
         /// The array becomes the format argument list, in order.
         /// </summary>
-        void ILogger.Debug(string a, object[] b)
+        void ILogger.Debug(string message, object[] parms)
         {
-            base.Debug(a, b);
+            base.Debug(message, parms);
         }
 
-        void ILogger.Debug(string a, sbyte b)
+        void ILogger.Debug(string message, sbyte sb)
         {
-            base.Debug(a, b);
+            base.Debug(message, sb);
         }
 
-        void ILogger.Debug(string a, float b)
+        void ILogger.Debug(string message, float f)
         {
-            base.Debug(a, b);
+            base.Debug(message, f);
         }
 
-        void ILogger.Debug(string a, string b)
+        void ILogger.Debug(string message, string s)
         {
-            base.Debug(a, b);
+            base.Debug(message, s);
         }
 
-        void ILogger.Debug(string a, uint b)
+        void ILogger.Debug(string message, uint ui)
         {
-            base.Debug(a, b);
+            base.Debug(message, ui);
         }
 
-        void ILogger.Debug(string a, ulong b)
+        void ILogger.Debug(string message, ulong ul)
         {
-            base.Debug(a, b);
+            base.Debug(message, ul);
         }
 
         /// <summary>
         /// Uses NLog's dedicated exception method: the exception travels in NLog's exception slot.
         /// </summary>
-        void ILogger.DebugException(string a, Exception b)
+        void ILogger.DebugException(string message, Exception exception)
         {
-            base.DebugException(a, b);
+            base.DebugException(message, exception);
         }
 
         /// <summary>
         /// The Error members follow the same forwarding rules as the Debug members, at Error
         /// severity.
         /// </summary>
-        void ILogger.Error(IFormatProvider a, object b)
+        void ILogger.Error(IFormatProvider fp, object o)
         {
-            base.Error(a, b);
+            base.Error(fp, o);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, bool c)
+        void ILogger.Error(IFormatProvider fp, string message, bool b)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, b);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, byte c)
+        void ILogger.Error(IFormatProvider fp, string message, byte b)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, b);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, char c)
+        void ILogger.Error(IFormatProvider fp, string message, char c)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, c);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, decimal c)
+        void ILogger.Error(IFormatProvider fp, string message, decimal d)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, d);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, double c)
+        void ILogger.Error(IFormatProvider fp, string message, double d)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, d);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, int c)
+        void ILogger.Error(IFormatProvider fp, string message, int i)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, i);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, long c)
+        void ILogger.Error(IFormatProvider fp, string message, long l)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, l);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, object c)
+        void ILogger.Error(IFormatProvider fp, string message, object o)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, o);
         }
 
         /// <summary>
         /// Array passed as the argument list.
         /// </summary>
-        void ILogger.Error(IFormatProvider a, string b, object[] c)
+        void ILogger.Error(IFormatProvider fp, string message, object[] parms)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, parms);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, sbyte c)
+        void ILogger.Error(IFormatProvider fp, string message, sbyte sb)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, sb);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, float c)
+        void ILogger.Error(IFormatProvider fp, string message, float f)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, f);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, string c)
+        void ILogger.Error(IFormatProvider fp, string message, string s)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, s);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, uint c)
+        void ILogger.Error(IFormatProvider fp, string message, uint ui)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, ui);
         }
 
-        void ILogger.Error(IFormatProvider a, string b, ulong c)
+        void ILogger.Error(IFormatProvider fp, string message, ulong ul)
         {
-            base.Error(a, b, c);
+            base.Error(fp, message, ul);
         }
 
-        void ILogger.Error(object a)
+        void ILogger.Error(object o)
         {
-            base.Error(a);
+            base.Error(o);
         }
 
-        void ILogger.Error(string a)
+        void ILogger.Error(string message)
         {
-            base.Error(a);
+            base.Error(message);
         }
 
-        void ILogger.Error(string a, bool b)
+        void ILogger.Error(string message, bool b)
         {
-            base.Error(a, b);
+            base.Error(message, b);
         }
 
-        void ILogger.Error(string a, byte b)
+        void ILogger.Error(string message, byte b)
         {
-            base.Error(a, b);
+            base.Error(message, b);
         }
 
-        void ILogger.Error(string a, char b)
+        void ILogger.Error(string message, char c)
         {
-            base.Error(a, b);
+            base.Error(message, c);
         }
 
-        void ILogger.Error(string a, decimal b)
+        void ILogger.Error(string message, decimal d)
         {
-            base.Error(a, b);
+            base.Error(message, d);
         }
 
-        void ILogger.Error(string a, double b)
+        void ILogger.Error(string message, double d)
         {
-            base.Error(a, b);
+            base.Error(message, d);
         }
 
-        void ILogger.Error(string a, int b)
+        void ILogger.Error(string message, int i)
         {
-            base.Error(a, b);
+            base.Error(message, i);
         }
 
-        void ILogger.Error(string a, long b)
+        void ILogger.Error(string message, long l)
         {
-            base.Error(a, b);
+            base.Error(message, l);
         }
 
-        void ILogger.Error(string a, object b)
+        void ILogger.Error(string message, object o)
         {
-            base.Error(a, b);
+            base.Error(message, o);
         }
 
-        void ILogger.Error(string a, object b, object c)
+        void ILogger.Error(string message, object o1, object o2)
         {
-            base.Error(a, b, c);
+            base.Error(message, o1, o2);
         }
 
-        void ILogger.Error(string a, object b, object c, object d)
+        void ILogger.Error(string message, object o1, object o2, object o3)
         {
-            base.Error(a, b, c, d);
+            base.Error(message, o1, o2, o3);
         }
 
-        void ILogger.Error(string a, object[] b)
+        void ILogger.Error(string message, object[] parms)
         {
-            base.Error(a, b);
+            base.Error(message, parms);
         }
 
-        void ILogger.Error(string a, sbyte b)
+        void ILogger.Error(string message, sbyte sb)
         {
-            base.Error(a, b);
+            base.Error(message, sb);
         }
 
-        void ILogger.Error(string a, float b)
+        void ILogger.Error(string message, float f)
         {
-            base.Error(a, b);
+            base.Error(message, f);
         }
 
-        void ILogger.Error(string a, string b)
+        void ILogger.Error(string message, string s)
         {
-            base.Error(a, b);
+            base.Error(message, s);
         }
 
-        void ILogger.Error(string a, uint b)
+        void ILogger.Error(string message, uint ui)
         {
-            base.Error(a, b);
+            base.Error(message, ui);
         }
 
-        void ILogger.Error(string a, ulong b)
+        void ILogger.Error(string message, ulong ul)
         {
-            base.Error(a, b);
+            base.Error(message, ul);
         }
 
         /// <summary>
         /// Exception travels in NLog's exception slot, as in DebugException.
         /// </summary>
-        void ILogger.ErrorException(string a, Exception b)
+        void ILogger.ErrorException(string message, Exception exception)
         {
-            base.ErrorException(a, b);
+            base.ErrorException(message, exception);
         }
 
         /// <summary>
         /// The Fatal members follow the same forwarding rules as the Debug members, at Fatal
         /// severity.
         /// </summary>
-        void ILogger.Fatal(IFormatProvider a, object b)
+        void ILogger.Fatal(IFormatProvider fp, object o)
         {
-            base.Fatal(a, b);
+            base.Fatal(fp, o);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, bool c)
+        void ILogger.Fatal(IFormatProvider fp, string message, bool b)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, b);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, byte c)
+        void ILogger.Fatal(IFormatProvider fp, string message, byte b)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, b);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, char c)
+        void ILogger.Fatal(IFormatProvider fp, string message, char c)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, c);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, decimal c)
+        void ILogger.Fatal(IFormatProvider fp, string message, decimal d)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, d);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, double c)
+        void ILogger.Fatal(IFormatProvider fp, string message, double d)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, d);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, int c)
+        void ILogger.Fatal(IFormatProvider fp, string message, int i)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, i);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, long c)
+        void ILogger.Fatal(IFormatProvider fp, string message, long l)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, l);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, object c)
+        void ILogger.Fatal(IFormatProvider fp, string message, object o)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, o);
         }
 
         /// <summary>
         /// Array passed as the argument list.
         /// </summary>
-        void ILogger.Fatal(IFormatProvider a, string b, object[] c)
+        void ILogger.Fatal(IFormatProvider fp, string message, object[] parms)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, parms);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, sbyte c)
+        void ILogger.Fatal(IFormatProvider fp, string message, sbyte sb)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, sb);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, float c)
+        void ILogger.Fatal(IFormatProvider fp, string message, float f)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, f);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, string c)
+        void ILogger.Fatal(IFormatProvider fp, string message, string s)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, s);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, uint c)
+        void ILogger.Fatal(IFormatProvider fp, string message, uint ui)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, ui);
         }
 
-        void ILogger.Fatal(IFormatProvider a, string b, ulong c)
+        void ILogger.Fatal(IFormatProvider fp, string message, ulong ul)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(fp, message, ul);
         }
 
-        void ILogger.Fatal(object a)
+        void ILogger.Fatal(object o)
         {
-            base.Fatal(a);
+            base.Fatal(o);
         }
 
-        void ILogger.Fatal(string a)
+        void ILogger.Fatal(string message)
         {
-            base.Fatal(a);
+            base.Fatal(message);
         }
 
-        void ILogger.Fatal(string a, bool b)
+        void ILogger.Fatal(string message, bool b)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, b);
         }
 
-        void ILogger.Fatal(string a, byte b)
+        void ILogger.Fatal(string message, byte b)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, b);
         }
 
-        void ILogger.Fatal(string a, char b)
+        void ILogger.Fatal(string message, char c)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, c);
         }
 
-        void ILogger.Fatal(string a, decimal b)
+        void ILogger.Fatal(string message, decimal d)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, d);
         }
 
-        void ILogger.Fatal(string a, double b)
+        void ILogger.Fatal(string message, double d)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, d);
         }
 
-        void ILogger.Fatal(string a, int b)
+        void ILogger.Fatal(string message, int i)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, i);
         }
 
-        void ILogger.Fatal(string a, long b)
+        void ILogger.Fatal(string message, long l)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, l);
         }
 
-        void ILogger.Fatal(string a, object b)
+        void ILogger.Fatal(string message, object o)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, o);
         }
 
-        void ILogger.Fatal(string a, object b, object c)
+        void ILogger.Fatal(string message, object o1, object o2)
         {
-            base.Fatal(a, b, c);
+            base.Fatal(message, o1, o2);
         }
 
-        void ILogger.Fatal(string a, object b, object c, object d)
+        void ILogger.Fatal(string message, object o1, object o2, object o3)
         {
-            base.Fatal(a, b, c, d);
+            base.Fatal(message, o1, o2, o3);
         }
 
-        void ILogger.Fatal(string a, object[] b)
+        void ILogger.Fatal(string message, object[] parms)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, parms);
         }
 
-        void ILogger.Fatal(string a, sbyte b)
+        void ILogger.Fatal(string message, sbyte sb)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, sb);
         }
 
-        void ILogger.Fatal(string a, float b)
+        void ILogger.Fatal(string message, float f)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, f);
         }
 
-        void ILogger.Fatal(string a, string b)
+        void ILogger.Fatal(string message, string s)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, s);
         }
 
-        void ILogger.Fatal(string a, uint b)
+        void ILogger.Fatal(string message, uint ui)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, ui);
         }
 
-        void ILogger.Fatal(string a, ulong b)
+        void ILogger.Fatal(string message, ulong ul)
         {
-            base.Fatal(a, b);
+            base.Fatal(message, ul);
         }
 
         /// <summary>
         /// Exception travels in NLog's exception slot, as in DebugException.
         /// </summary>
-        void ILogger.FatalException(string a, Exception b)
+        void ILogger.FatalException(string message, Exception exception)
         {
-            base.FatalException(a, b);
+            base.FatalException(message, exception);
         }
 
         /// <summary>
         /// The Info members follow the same forwarding rules as the Debug members, at Info
         /// severity.
         /// </summary>
-        void ILogger.Info(IFormatProvider a, object b)
+        void ILogger.Info(IFormatProvider fp, object o)
         {
-            base.Info(a, b);
+            base.Info(fp, o);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, bool c)
+        void ILogger.Info(IFormatProvider fp, string message, bool b)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, b);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, byte c)
+        void ILogger.Info(IFormatProvider fp, string message, byte b)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, b);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, char c)
+        void ILogger.Info(IFormatProvider fp, string message, char c)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, c);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, decimal c)
+        void ILogger.Info(IFormatProvider fp, string message, decimal d)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, d);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, double c)
+        void ILogger.Info(IFormatProvider fp, string message, double d)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, d);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, int c)
+        void ILogger.Info(IFormatProvider fp, string message, int i)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, i);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, long c)
+        void ILogger.Info(IFormatProvider fp, string message, long l)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, l);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, object c)
+        void ILogger.Info(IFormatProvider fp, string message, object o)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, o);
         }
 
         /// <summary>
         /// Array passed as the argument list.
         /// </summary>
-        void ILogger.Info(IFormatProvider a, string b, object[] c)
+        void ILogger.Info(IFormatProvider fp, string message, object[] parms)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, parms);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, sbyte c)
+        void ILogger.Info(IFormatProvider fp, string message, sbyte sb)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, sb);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, float c)
+        void ILogger.Info(IFormatProvider fp, string message, float f)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, f);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, string c)
+        void ILogger.Info(IFormatProvider fp, string message, string s)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, s);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, uint c)
+        void ILogger.Info(IFormatProvider fp, string message, uint ui)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, ui);
         }
 
-        void ILogger.Info(IFormatProvider a, string b, ulong c)
+        void ILogger.Info(IFormatProvider fp, string message, ulong ul)
         {
-            base.Info(a, b, c);
+            base.Info(fp, message, ul);
         }
 
-        void ILogger.Info(object a)
+        void ILogger.Info(object o)
         {
-            base.Info(a);
+            base.Info(o);
         }
 
-        void ILogger.Info(string a)
+        void ILogger.Info(string message)
         {
-            base.Info(a);
+            base.Info(message);
         }
 
-        void ILogger.Info(string a, bool b)
+        void ILogger.Info(string message, bool b)
         {
-            base.Info(a, b);
+            base.Info(message, b);
         }
 
-        void ILogger.Info(string a, byte b)
+        void ILogger.Info(string message, byte b)
         {
-            base.Info(a, b);
+            base.Info(message, b);
         }
 
-        void ILogger.Info(string a, char b)
+        void ILogger.Info(string message, char c)
         {
-            base.Info(a, b);
+            base.Info(message, c);
         }
 
-        void ILogger.Info(string a, decimal b)
+        void ILogger.Info(string message, decimal d)
         {
-            base.Info(a, b);
+            base.Info(message, d);
         }
 
-        void ILogger.Info(string a, double b)
+        void ILogger.Info(string message, double d)
         {
-            base.Info(a, b);
+            base.Info(message, d);
         }
 
-        void ILogger.Info(string a, int b)
+        void ILogger.Info(string message, int i)
         {
-            base.Info(a, b);
+            base.Info(message, i);
         }
 
-        void ILogger.Info(string a, long b)
+        void ILogger.Info(string message, long l)
         {
-            base.Info(a, b);
+            base.Info(message, l);
         }
 
-        void ILogger.Info(string a, object b)
+        void ILogger.Info(string message, object o)
         {
-            base.Info(a, b);
+            base.Info(message, o);
         }
 
-        void ILogger.Info(string a, object b, object c)
+        void ILogger.Info(string message, object o1, object o2)
         {
-            base.Info(a, b, c);
+            base.Info(message, o1, o2);
         }
 
-        void ILogger.Info(string a, object b, object c, object d)
+        void ILogger.Info(string message, object o1, object o2, object o3)
         {
-            base.Info(a, b, c, d);
+            base.Info(message, o1, o2, o3);
         }
 
-        void ILogger.Info(string a, object[] b)
+        void ILogger.Info(string message, object[] parms)
         {
-            base.Info(a, b);
+            base.Info(message, parms);
         }
 
-        void ILogger.Info(string a, sbyte b)
+        void ILogger.Info(string message, sbyte sb)
         {
-            base.Info(a, b);
+            base.Info(message, sb);
         }
 
-        void ILogger.Info(string a, float b)
+        void ILogger.Info(string message, float f)
         {
-            base.Info(a, b);
+            base.Info(message, f);
         }
 
-        void ILogger.Info(string a, string b)
+        void ILogger.Info(string message, string s)
         {
-            base.Info(a, b);
+            base.Info(message, s);
         }
 
-        void ILogger.Info(string a, uint b)
+        void ILogger.Info(string message, uint ui)
         {
-            base.Info(a, b);
+            base.Info(message, ui);
         }
 
-        void ILogger.Info(string a, ulong b)
+        void ILogger.Info(string message, ulong ul)
         {
-            base.Info(a, b);
+            base.Info(message, ul);
         }
 
         /// <summary>
         /// Exception travels in NLog's exception slot, as in DebugException.
         /// </summary>
-        void ILogger.InfoException(string a, Exception b)
+        void ILogger.InfoException(string message, Exception exception)
         {
-            base.InfoException(a, b);
+            base.InfoException(message, exception);
         }
 
         /// <summary>
         /// The Trace members follow the same forwarding rules as the Debug members, at Trace
         /// severity, which is the lowest.
         /// </summary>
-        void ILogger.Trace(IFormatProvider a, object b)
+        void ILogger.Trace(IFormatProvider fp, object o)
         {
-            base.Trace(a, b);
+            base.Trace(fp, o);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, bool c)
+        void ILogger.Trace(IFormatProvider fp, string message, bool b)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, b);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, byte c)
+        void ILogger.Trace(IFormatProvider fp, string message, byte b)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, b);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, char c)
+        void ILogger.Trace(IFormatProvider fp, string message, char c)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, c);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, decimal c)
+        void ILogger.Trace(IFormatProvider fp, string message, decimal d)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, d);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, double c)
+        void ILogger.Trace(IFormatProvider fp, string message, double d)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, d);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, int c)
+        void ILogger.Trace(IFormatProvider fp, string message, int i)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, i);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, long c)
+        void ILogger.Trace(IFormatProvider fp, string message, long l)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, l);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, object c)
+        void ILogger.Trace(IFormatProvider fp, string message, object o)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, o);
         }
 
         /// <summary>
         /// Array passed as the argument list.
         /// </summary>
-        void ILogger.Trace(IFormatProvider a, string b, object[] c)
+        void ILogger.Trace(IFormatProvider fp, string message, object[] parms)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, parms);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, sbyte c)
+        void ILogger.Trace(IFormatProvider fp, string message, sbyte sb)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, sb);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, float c)
+        void ILogger.Trace(IFormatProvider fp, string message, float f)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, f);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, string c)
+        void ILogger.Trace(IFormatProvider fp, string message, string s)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, s);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, uint c)
+        void ILogger.Trace(IFormatProvider fp, string message, uint ui)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, ui);
         }
 
-        void ILogger.Trace(IFormatProvider a, string b, ulong c)
+        void ILogger.Trace(IFormatProvider fp, string message, ulong ul)
         {
-            base.Trace(a, b, c);
+            base.Trace(fp, message, ul);
         }
 
-        void ILogger.Trace(object a)
+        void ILogger.Trace(object o)
         {
-            base.Trace(a);
+            base.Trace(o);
         }
 
-        void ILogger.Trace(string a)
+        void ILogger.Trace(string message)
         {
-            base.Trace(a);
+            base.Trace(message);
         }
 
-        void ILogger.Trace(string a, bool b)
+        void ILogger.Trace(string message, bool b)
         {
-            base.Trace(a, b);
+            base.Trace(message, b);
         }
 
-        void ILogger.Trace(string a, byte b)
+        void ILogger.Trace(string message, byte b)
         {
-            base.Trace(a, b);
+            base.Trace(message, b);
         }
 
-        void ILogger.Trace(string a, char b)
+        void ILogger.Trace(string message, char c)
         {
-            base.Trace(a, b);
+            base.Trace(message, c);
         }
 
-        void ILogger.Trace(string a, decimal b)
+        void ILogger.Trace(string message, decimal d)
         {
-            base.Trace(a, b);
+            base.Trace(message, d);
         }
 
-        void ILogger.Trace(string a, double b)
+        void ILogger.Trace(string message, double d)
         {
-            base.Trace(a, b);
+            base.Trace(message, d);
         }
 
-        void ILogger.Trace(string a, int b)
+        void ILogger.Trace(string message, int i)
         {
-            base.Trace(a, b);
+            base.Trace(message, i);
         }
 
-        void ILogger.Trace(string a, long b)
+        void ILogger.Trace(string message, long l)
         {
-            base.Trace(a, b);
+            base.Trace(message, l);
         }
 
-        void ILogger.Trace(string a, object b)
+        void ILogger.Trace(string message, object o)
         {
-            base.Trace(a, b);
+            base.Trace(message, o);
         }
 
-        void ILogger.Trace(string a, object b, object c)
+        void ILogger.Trace(string message, object o1, object o2)
         {
-            base.Trace(a, b, c);
+            base.Trace(message, o1, o2);
         }
 
-        void ILogger.Trace(string a, object b, object c, object d)
+        void ILogger.Trace(string message, object o1, object o2, object o3)
         {
-            base.Trace(a, b, c, d);
+            base.Trace(message, o1, o2, o3);
         }
 
-        void ILogger.Trace(string a, object[] b)
+        void ILogger.Trace(string message, object[] parms)
         {
-            base.Trace(a, b);
+            base.Trace(message, parms);
         }
 
-        void ILogger.Trace(string a, sbyte b)
+        void ILogger.Trace(string message, sbyte sb)
         {
-            base.Trace(a, b);
+            base.Trace(message, sb);
         }
 
-        void ILogger.Trace(string a, float b)
+        void ILogger.Trace(string message, float f)
         {
-            base.Trace(a, b);
+            base.Trace(message, f);
         }
 
-        void ILogger.Trace(string a, string b)
+        void ILogger.Trace(string message, string s)
         {
-            base.Trace(a, b);
+            base.Trace(message, s);
         }
 
-        void ILogger.Trace(string a, uint b)
+        void ILogger.Trace(string message, uint ui)
         {
-            base.Trace(a, b);
+            base.Trace(message, ui);
         }
 
-        void ILogger.Trace(string a, ulong b)
+        void ILogger.Trace(string message, ulong ul)
         {
-            base.Trace(a, b);
+            base.Trace(message, ul);
         }
 
         /// <summary>
         /// Exception travels in NLog's exception slot, as in DebugException.
         /// </summary>
-        void ILogger.TraceException(string a, Exception b)
+        void ILogger.TraceException(string message, Exception exception)
         {
-            base.TraceException(a, b);
+            base.TraceException(message, exception);
         }
 
         /// <summary>
         /// The Warn members follow the same forwarding rules as the Debug members, at Warn
         /// severity.
         /// </summary>
-        void ILogger.Warn(IFormatProvider a, object b)
+        void ILogger.Warn(IFormatProvider fp, object o)
         {
-            base.Warn(a, b);
+            base.Warn(fp, o);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, bool c)
+        void ILogger.Warn(IFormatProvider fp, string message, bool b)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, b);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, byte c)
+        void ILogger.Warn(IFormatProvider fp, string message, byte b)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, b);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, char c)
+        void ILogger.Warn(IFormatProvider fp, string message, char c)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, c);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, decimal c)
+        void ILogger.Warn(IFormatProvider fp, string message, decimal d)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, d);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, double c)
+        void ILogger.Warn(IFormatProvider fp, string message, double d)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, d);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, int c)
+        void ILogger.Warn(IFormatProvider fp, string message, int i)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, i);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, long c)
+        void ILogger.Warn(IFormatProvider fp, string message, long l)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, l);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, object c)
+        void ILogger.Warn(IFormatProvider fp, string message, object o)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, o);
         }
 
         /// <summary>
         /// Array passed as the argument list.
         /// </summary>
-        void ILogger.Warn(IFormatProvider a, string b, object[] c)
+        void ILogger.Warn(IFormatProvider fp, string message, object[] parms)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, parms);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, sbyte c)
+        void ILogger.Warn(IFormatProvider fp, string message, sbyte sb)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, sb);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, float c)
+        void ILogger.Warn(IFormatProvider fp, string message, float f)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, f);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, string c)
+        void ILogger.Warn(IFormatProvider fp, string message, string s)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, s);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, uint c)
+        void ILogger.Warn(IFormatProvider fp, string message, uint ui)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, ui);
         }
 
-        void ILogger.Warn(IFormatProvider a, string b, ulong c)
+        void ILogger.Warn(IFormatProvider fp, string message, ulong ul)
         {
-            base.Warn(a, b, c);
+            base.Warn(fp, message, ul);
         }
 
-        void ILogger.Warn(object a)
+        void ILogger.Warn(object o)
         {
-            base.Warn(a);
+            base.Warn(o);
         }
 
-        void ILogger.Warn(string a)
+        void ILogger.Warn(string message)
         {
-            base.Warn(a);
+            base.Warn(message);
         }
 
-        void ILogger.Warn(string a, bool b)
+        void ILogger.Warn(string message, bool b)
         {
-            base.Warn(a, b);
+            base.Warn(message, b);
         }
 
-        void ILogger.Warn(string a, byte b)
+        void ILogger.Warn(string message, byte b)
         {
-            base.Warn(a, b);
+            base.Warn(message, b);
         }
 
-        void ILogger.Warn(string a, char b)
+        void ILogger.Warn(string message, char c)
         {
-            base.Warn(a, b);
+            base.Warn(message, c);
         }
 
-        void ILogger.Warn(string a, decimal b)
+        void ILogger.Warn(string message, decimal d)
         {
-            base.Warn(a, b);
+            base.Warn(message, d);
         }
 
-        void ILogger.Warn(string a, double b)
+        void ILogger.Warn(string message, double d)
         {
-            base.Warn(a, b);
+            base.Warn(message, d);
         }
 
-        void ILogger.Warn(string a, int b)
+        void ILogger.Warn(string message, int i)
         {
-            base.Warn(a, b);
+            base.Warn(message, i);
         }
 
-        void ILogger.Warn(string a, long b)
+        void ILogger.Warn(string message, long l)
         {
-            base.Warn(a, b);
+            base.Warn(message, l);
         }
 
-        void ILogger.Warn(string a, object b)
+        void ILogger.Warn(string message, object o)
         {
-            base.Warn(a, b);
+            base.Warn(message, o);
         }
 
-        void ILogger.Warn(string a, object b, object c)
+        void ILogger.Warn(string message, object o1, object o2)
         {
-            base.Warn(a, b, c);
+            base.Warn(message, o1, o2);
         }
 
-        void ILogger.Warn(string a, object b, object c, object d)
+        void ILogger.Warn(string message, object o1, object o2, object o3)
         {
-            base.Warn(a, b, c, d);
+            base.Warn(message, o1, o2, o3);
         }
 
-        void ILogger.Warn(string a, object[] b)
+        void ILogger.Warn(string message, object[] parms)
         {
-            base.Warn(a, b);
+            base.Warn(message, parms);
         }
 
-        void ILogger.Warn(string a, sbyte b)
+        void ILogger.Warn(string message, sbyte sb)
         {
-            base.Warn(a, b);
+            base.Warn(message, sb);
         }
 
-        void ILogger.Warn(string a, float b)
+        void ILogger.Warn(string message, float f)
         {
-            base.Warn(a, b);
+            base.Warn(message, f);
         }
 
-        void ILogger.Warn(string a, string b)
+        void ILogger.Warn(string message, string s)
         {
-            base.Warn(a, b);
+            base.Warn(message, s);
         }
 
-        void ILogger.Warn(string a, uint b)
+        void ILogger.Warn(string message, uint ui)
         {
-            base.Warn(a, b);
+            base.Warn(message, ui);
         }
 
-        void ILogger.Warn(string a, ulong b)
+        void ILogger.Warn(string message, ulong ul)
         {
-            base.Warn(a, b);
+            base.Warn(message, ul);
         }
 
         /// <summary>
         /// Exception travels in NLog's exception slot, as in DebugException.
         /// </summary>
-        void ILogger.WarnException(string a, Exception b)
+        void ILogger.WarnException(string message, Exception exception)
         {
-            base.WarnException(a, b);
+            base.WarnException(message, exception);
         }
 	}
 
