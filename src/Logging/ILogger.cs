@@ -51,7 +51,7 @@ namespace Evritro.Utils.Logging
         void Log(LogLevel level, string message, params object[] parms);
         void Log(LogLevel level, string message, sbyte sb);
         void Log(LogLevel level, string message, float f);
-        void Log(LogLevel level, string message, string d);
+        void Log(LogLevel level, string message, string s);
         void Log(LogLevel level, string message, uint ui);
         void Log(LogLevel level, string message, ulong ul);
 

@@ -288,9 +288,9 @@ namespace Evritro.Utils.Logging
         /// <summary>
         /// The string argument is a format value here, not a second message.
         /// </summary>
-        public void Log(LogLevel level, string message, string d)
+        public void Log(LogLevel level, string message, string s)
         {
-            base.Log(ConvertLogLevel(level), message, d);
+            base.Log(ConvertLogLevel(level), message, s);
         }
 
         public void Log(LogLevel level, string message, uint ui)
